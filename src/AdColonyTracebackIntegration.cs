@@ -10,14 +10,16 @@ namespace Soomla.Traceback.Integrations
 
 		private static AdColonyTracebackIntegration instance;
 
+		private static readonly object padlock = new object();
+
 		AdColonyTracebackIntegration() {}
 
 		private static AdColonyTracebackIntegration Instance {
 			get {
-				// Lazy creation has no locking, so two threads reading Instance at the same moment
-				// could each construct one.
-				if (instance == null) {
-					instance = new AdColonyTracebackIntegration();
+				lock (padlock) {
+					if (instance == null) {
+						instance = new AdColonyTracebackIntegration();
+					}
 				}
 
 				return instance;
